@@ -24,6 +24,15 @@ namespace Meldevio
 
 	#region Structs
 	/// <summary>
+	/// The native point that both mouse hook records begin with.
+	/// </summary>
+	public struct HookPoint
+	{
+		public int x;
+		public int y;
+	}
+
+	/// <summary>
 	/// Field order and sizes mirror the native mouse hook record, since hook data is read straight
 	/// from unmanaged memory; reordering or resizing fields corrupts every read.
 	/// </summary>
